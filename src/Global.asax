@@ -1,0 +1,1 @@
+<%@ Application Inherits="APIController1.WebApiApplication" Language="C#" %>
