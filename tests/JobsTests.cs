@@ -46,6 +46,7 @@ namespace APIController1
         {
             var posted = Client().PostAsJsonAsync("Temperature", new Temperature { DeviceId = 2, TemperatureValue = 21.5 });
             Assert.Equal("2:21.5", posted.Result.Content.ReadAsAsync<string>().Result);
+            Assert.Equal(400, (int)Client().PostAsync("Temperature", null).Result.StatusCode);
         }
     }
 }
