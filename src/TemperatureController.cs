@@ -6,17 +6,16 @@ namespace APIController1
 {
     public class TemperatureController : ApiController
     {
-        public string Post( Temperature tmpdata)
+        public string Post( Temperature temperature)
         {
-            if (tmpdata == null)
+            if (temperature == null)
             {
                 throw new HttpResponseException(HttpStatusCode.BadRequest);
             }
 
             // For example, DeviceId 2 and TemperatureValue 21.5 give "2:21.5". The double is
             // formatted with the current culture.
-            string postValue = tmpdata.DeviceId.ToString() + ":" + tmpdata.TemperatureValue.ToString();
-            return postValue;
+            return temperature.DeviceId.ToString() + ":" + temperature.TemperatureValue.ToString();
         }
     }
 
