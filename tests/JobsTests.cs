@@ -1,4 +1,5 @@
 using System;
+using System.Net;
 using System.Net.Http;
 using System.Web.Http;
 using Xunit;
@@ -46,7 +47,7 @@ namespace APIController1
         {
             var posted = Client().PostAsJsonAsync("Temperature", new Temperature { DeviceId = 2, TemperatureValue = 21.5 });
             Assert.Equal("2:21.5", posted.Result.Content.ReadAsAsync<string>().Result);
-            Assert.Equal(400, (int)Client().PostAsync("Temperature", null).Result.StatusCode);
+            Assert.Equal(HttpStatusCode.BadRequest, Client().PostAsync("Temperature", null).Result.StatusCode);
         }
     }
 }
